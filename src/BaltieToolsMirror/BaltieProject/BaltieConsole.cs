@@ -1,9 +1,7 @@
 using System;
-using System.Windows.Forms;
 using System.Diagnostics;
 using System.Threading;
 using SGP.XUtility;
-using System.Security.Cryptography;
 
 namespace BaltieProject
 {
